@@ -9,61 +9,8 @@ using Newtonsoft.Json;
 
 namespace Com.Brirorex.Checkout.Api
 {
-    public class FundingAccountApi : IFundingAccountApi
+    public partial class FundingAccountApi : IFundingAccountApi
     {
-        private ILogger<FundingAccountApi> logger =
-         LoggerFactory.Create(logging => logging.AddConsole()).CreateLogger<FundingAccountApi>();
-
-        /// <summary>
-        /// Initializes a new instance of the <see cref="FundingAccountApi"/> class
-        /// using API client.
-        /// </summary>
-        /// <param name="apiClient"> an instance of ApiClient (optional)
-        /// <returns></returns>
-        public FundingAccountApi(ApiClient apiClient = null)
-        {
-            if (apiClient == null) // use the default one in Configuration
-                this.ApiClient = Configuration.DefaultApiClient;
-            else
-                this.ApiClient = apiClient;
-        }
-
-        /// <summary>
-        /// Initializes a new instance of the <see cref="FundingAccountApi"/> class
-        /// using client credentials.
-        /// </summary>
-        /// <param name="clientId"> client ID for Opco authentication </param>
-        /// <param name="digiSign"> digiSign for OPay1 authentication </param>
-        /// <returns></returns>
-        public FundingAccountApi(String clientId, String digiSign)
-        {
-            this.ApiClient = new ApiClient(clientId, digiSign);
-        }
-
-        /// <summary>
-        /// Sets the base path of the API client.
-        /// </summary>
-        /// <value>The base path</value>
-        public void SetBasePath(String basePath)
-        {
-            this.ApiClient.BasePath = basePath;
-        }
-
-        /// <summary>
-        /// Gets the base path of the API client.
-        /// </summary>
-        /// <value>The base path</value>
-        public String GetBasePath(String basePath)
-        {
-            return this.ApiClient.BasePath;
-        }
-
-        /// <summary>
-        /// Gets or sets the API client.
-        /// </summary>
-        /// <value>An instance of the ApiClient</value>
-        public ApiClient ApiClient { get; set; }
-
         /// <summary>
         /// Confirm funding account.
         /// Associates the provided tokenId with the given customer&#39;s funding accounts

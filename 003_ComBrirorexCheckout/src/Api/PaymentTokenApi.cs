@@ -86,7 +86,7 @@ namespace Com.Brirorex.Checkout.Api
             if (clientId == null) throw new ApiException(400, "Missing required parameter 'partnerId' when calling ConfirmPayment");
 
             // verify the required parameter 'tokenId' is set
-            if (confirmPaymentRequest.PaymentToken.Token == null) throw new ApiException(400, "Missing required parameter 'tokenId' when calling ConfirmPayment");
+            if (confirmPaymentRequest.PaymentToken?.Token == null) throw new ApiException(400, "Missing required parameter 'tokenId' when calling ConfirmPayment");
 
             // verify the required parameter 'digiSign' is set
             if (digiSign == null) throw new ApiException(400, "Missing required parameter 'digiSign' when calling ConfirmPayment");
