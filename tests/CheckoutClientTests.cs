@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Net;
 using System.Net.Sockets;
 using Com.Brirorex.Checkout.Api;
@@ -67,6 +68,20 @@ public class CheckoutClientTests(Gateway gateway) : IClassFixture<Gateway>
 
         Assert.Equal(("api-key", "private", "public", "key-2"),
             (context.getApiKey(), context.getClientPrivKey(), context.getCheckoutPubKey(), context.getIdempotentRequestKey()));
+    }
+
+    [Fact]
+    public void ApiObjectsMadePerCallLeaveNoLoggerThreadsBehind()
+    {
+        var before = Process.GetCurrentProcess().Threads.Count;
+        for (var i = 0; i < 50; i++)
+        {
+            new PaymentTokenApi(Client());
+            new FundingAccountApi(Client());
+            new InvocationContext("api-key", null!, null!, null!);
+        }
+
+        Assert.True(Process.GetCurrentProcess().Threads.Count - before < 50);
     }
 
     [Fact]

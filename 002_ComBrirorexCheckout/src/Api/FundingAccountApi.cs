@@ -13,7 +13,7 @@ namespace Com.Brirorex.Checkout.Api
     public class FundingAccountApi : IFundingAccountApi
     {
         
-         private ILogger<FundingAccountApi> logger = LoggerFactory.Create(logging =>logging.AddConsole()).CreateLogger<FundingAccountApi>();
+         private static readonly ILogger<FundingAccountApi> logger = LoggerFactory.Create(logging =>logging.AddConsole()).CreateLogger<FundingAccountApi>();
         public FundingAccountApi(Com.Brirorex.Checkout.Client.ApiClient apiClient = null)
         {
             if (apiClient == null) // use the default one in Configuration

@@ -19,7 +19,7 @@ using System.Net.Http;
 namespace Com.Brirorex.Checkout.Api{
     public class InvocationContext : BaseRequest
     {
-        private ILogger<InvocationContext> logger = LoggerFactory.Create(logging =>logging.AddConsole()).CreateLogger<InvocationContext>();
+        private static readonly ILogger<InvocationContext> logger = LoggerFactory.Create(logging =>logging.AddConsole()).CreateLogger<InvocationContext>();
         
         private static readonly ILog log = LogManager.GetLogger<InvocationContext>();
 

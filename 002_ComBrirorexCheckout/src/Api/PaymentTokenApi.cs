@@ -14,7 +14,7 @@ namespace Com.Brirorex.Checkout.Api
 {
     public class PaymentTokenApi : IPaymentTokenApi
     {
-        private ILogger<PaymentTokenApi> logger = LoggerFactory.Create(logging => logging.AddConsole()
+        private static readonly ILogger<PaymentTokenApi> logger = LoggerFactory.Create(logging => logging.AddConsole()
         ).CreateLogger<PaymentTokenApi>();
 
         /// <param name="apiClient"> an instance of ApiClient (optional)</param>

@@ -11,7 +11,7 @@ namespace Com.Brirorex.Checkout.Api
 {
   public partial class FundingAccountApi : IFundingAccountApi
   {
-    private ILogger<FundingAccountApi> logger = LoggerFactory.Create(logging => logging.AddConsole())
+    private static readonly ILogger<FundingAccountApi> logger = LoggerFactory.Create(logging => logging.AddConsole())
                       .CreateLogger<FundingAccountApi>();
 
 

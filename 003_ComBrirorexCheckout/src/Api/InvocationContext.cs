@@ -9,7 +9,7 @@ namespace Com.Brirorex.Checkout.Api
 {
     public class InvocationContext : BaseRequest
     {
-        private ILogger<InvocationContext> logger = LoggerFactory.Create(logging => logging.AddConsole())
+        private static readonly ILogger<InvocationContext> logger = LoggerFactory.Create(logging => logging.AddConsole())
                                                          .CreateLogger<InvocationContext>();
 
         private static readonly ILog log = LogManager.GetLogger<InvocationContext>();

@@ -14,7 +14,7 @@ namespace Com.Brirorex.Checkout.Api
     public class PaymentTokenApi : IPaymentTokenApi
     {
 
-        private ILogger<PaymentTokenApi> logger =
+        private static readonly ILogger<PaymentTokenApi> logger =
         LoggerFactory.Create(logging => logging.AddConsole()).CreateLogger<PaymentTokenApi>();
 
         /// <summary>
