@@ -121,7 +121,7 @@ namespace PaymentsWeb.Pages
                         if (paymentButtonOptions.applePay !== true) return;
 
                         expressCheckoutElement.update(expressCheckoutOptions);
-                        expressCheckoutElement.on('click', (event) => {
+                        expressCheckoutElement.on('confirm', (event) => {
                             const payment = stripe.confirmPayment({
                                 elements,
                                 confirmParams: {
@@ -315,10 +315,10 @@ namespace PaymentsWeb.Pages
                                 },
                             },
                             redirect: 'if_required',
-                        }).then((x) => x.paymentIntent );
+                        });
                         payment.then((x) =>
                         {
-                            resultDisplay.UpdateDisplay(x);
+                            resultDisplay.UpdateDisplay(x.paymentIntent, x.error);
                         });
                     });
                 });
