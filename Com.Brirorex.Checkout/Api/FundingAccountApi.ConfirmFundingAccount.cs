@@ -57,7 +57,7 @@ namespace Com.Brirorex.Checkout.Api
             if (isUpdateCall) httpMethod = RestSharp.Method.Patch;
 
             // make the HTTP request
-            RestResponse response = (RestResponse)ApiClient.CallApi(path,
+            RestResponse response = ApiClient.CallApi(path,
                 httpMethod, httpMethod.ToString().ToUpper(), queryParams, postBody, headerParams, formParams, fileParams,
                 new string[] { }, idempotentRequestKey);
 

@@ -106,7 +106,7 @@ namespace Com.Brirorex.Checkout.Api
             postBody = ApiClient.Serialize(confirmPaymentRequest); // http body (model) parameter
 
             // make the HTTP request
-            RestResponse response = (RestResponse)ApiClient.CallApi(path,
+            RestResponse response = ApiClient.CallApi(path,
                 Method.Post, "POST", queryParams, postBody, headerParams, formParams, fileParams,
                 new string[] { }, idempotentRequestKey);
 
