@@ -366,7 +366,6 @@ var lookup = {
             }
 
             let pi = data;
-            let errorDecl = error;
             if(data && (data.redirectToUrl || data.scaChallengeResult)) {
                 pi = data.redirectToUrl ? data.redirectToUrl.paymentIntent : data.scaChallengeResult;
             }
@@ -386,18 +385,17 @@ var lookup = {
                 WriteLiteral(@"          let error_result = document.querySelector('#error_result');
 
             let printError = function(error) {
-                let e = error;
-                let fE = false;
-                if(typeof e == ""string"") {
-                    let er = lookup[e.toUpperCase()];
-                    if (er) {
-                        fE = true;
-                        error_result.innerHTML = er;
+                let foundMessage = false;
+                if(typeof error == ""string"") {
+                    let message = lookup[error.toUpperCase()];
+                    if (message) {
+                        foundMessage = true;
+                        error_result.innerHTML = message;
                     }
                 }
 
-                if(!fE) {
-                    error_result.innerHTML = ""<pre>"" + JSON.stringify(e, 0, 2) + ""</pre>"";
+                if(!foundMessage) {
+                    error_result.innerHTML = ""<pre>"" + JSON.stringify(error, 0, 2) + ""</pre>"";
                 }
             };
 
@@ -415,18 +413,18 @@ var lookup = {
                 }
             };
 
-            if(!errorDecl) {
+            if(!error) {
                 printPaymentIntent(pi);
                 return;
             }
 
-            if(!pi || !!errorDecl) {
-                printError(errorDecl);
+            if(!pi || !!error) {
+                printError(error);
                 return;
             }
 
             printPaymentIntent(pi);
-            printError(errorDecl)
+            printError(error)
         };
     });
 </script>
